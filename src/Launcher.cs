@@ -1,0 +1,6 @@
+namespace SierraLauncher
+{
+    public class Launcher
+    {
+    }
+}
