@@ -72,8 +72,7 @@ namespace SierraLauncher
         {
             InitializeComponent();
             this.launcher = new Launcher();
-            var SQ1AGI = Properties.Settings.Default.SQ1AGI;
-            switch (SQ1AGI)
+            switch (Properties.Settings.Default.SQ1AGI)
             {
                 case 0: radioButtonSQ1AGINone.Checked = true; break;
                 case 1: radioButtonSQ1AGINAGI.Checked = true; break;
@@ -81,15 +80,13 @@ namespace SierraLauncher
                 case 3: radioButtonSQ1AGIVDMSound.Checked = true; break;
                 case 4: radioButtonSQ1AGISCUMMVM.Checked = true; break;
             }
-            var SQ1VGA = Properties.Settings.Default.SQ1VGA;
-            switch (SQ1VGA)
+            switch (Properties.Settings.Default.SQ1VGA)
             {
                 case 0: radioButtonSQ1VGANone.Checked = true; break;
                 case 1: radioButtonSQ1VGADOSBox.Checked = true; break;
                 case 2: radioButtonSQ1VGAVDMSound.Checked = true; break;
             }
-            var SQ2AGI = Properties.Settings.Default.SQ2AGI;
-            switch (SQ2AGI)
+            switch (Properties.Settings.Default.SQ2AGI)
             {
                 case 0: radioButtonSQ2AGINone.Checked = true; break;
                 case 1: radioButtonSQ2AGINAGI.Checked = true; break;
@@ -97,50 +94,43 @@ namespace SierraLauncher
                 case 3: radioButtonSQ2AGIVDMSound.Checked = true; break;
                 case 4: radioButtonSQ2AGISCUMMVM.Checked = true; break;
             }
-            var SQ3 = Properties.Settings.Default.SQ3;
-            switch (SQ3)
+            switch (Properties.Settings.Default.SQ3)
             {
                 case 0: radioButtonSQ3None.Checked = true; break;
                 case 1: radioButtonSQ3DOSBox.Checked = true; break;
                 case 2: radioButtonSQ3VDMSound.Checked = true; break;
             }
-            var SQ4 = Properties.Settings.Default.SQ4;
-            switch (SQ4)
+            switch (Properties.Settings.Default.SQ4)
             {
                 case 0: radioButtonSQ4None.Checked = true; break;
                 case 1: radioButtonSQ4DOSBox.Checked = true; break;
                 case 2: radioButtonSQ4VDMSound.Checked = true; break;
             }
-            var SQ5 = Properties.Settings.Default.SQ5;
-            switch (SQ5)
+            switch (Properties.Settings.Default.SQ5)
             {
                 case 0: radioButtonSQ5None.Checked = true; break;
                 case 1: radioButtonSQ5DOSBox.Checked = true; break;
                 case 2: radioButtonSQ5VDMSound.Checked = true; break;
             }
-            var SQ6 = Properties.Settings.Default.SQ6;
-            switch (SQ6)
+            switch (Properties.Settings.Default.SQ6)
             {
                 case 0: radioButtonSQ6None.Checked = true; break;
                 case 1: radioButtonSQ6DOSBox.Checked = true; break;
                 case 2: radioButtonSQ6VDMSound.Checked = true; break;
             }
-            var SQ6Demo = Properties.Settings.Default.SQ6Demo;
-            switch (SQ6Demo)
+            switch (Properties.Settings.Default.SQ6Demo)
             {
                 case 0: radioButtonSQ6DemoNone.Checked = true; break;
                 case 1: radioButtonSQ6DemoDOSBox.Checked = true; break;
                 case 2: radioButtonSQ6DemoVDMSound.Checked = true; break;
             }
-            var Nick = Properties.Settings.Default.Nick;
-            switch (Nick)
+            switch (Properties.Settings.Default.Nick)
             {
                 case 0: radioButtonNickNone.Checked = true; break;
                 case 1: radioButtonNickDOSBox.Checked = true; break;
                 case 2: radioButtonNickVDMSound.Checked = true; break;
             }
-            var Astro = Properties.Settings.Default.Astro;
-            switch (Astro)
+            switch (Properties.Settings.Default.Astro)
             {
                 case 0: radioButtonAstroNone.Checked = true; break;
                 case 1: radioButtonAstroDOSBox.Checked = true; break;
